@@ -1,0 +1,32 @@
+using System.Windows;
+using System.Windows.Controls;
+
+using ScriptPortal.Vegas.WelcomeDialog.Localization;
+
+namespace ScriptPortal.Vegas.WelcomeDialog.GettingStartedContent
+{
+    /// <summary>
+    /// Interaction logic for SocialMedia.xaml
+    /// </summary>
+    public partial class SocialMedia : UserControl
+    {
+        public WebLinks Links { get; } = new WebLinks();
+
+        public SocialMedia()
+        {
+            // Set before InitializeComponent so the XAML bindings resolve Links on this control
+            // from the first layout.
+            this.DataContext = this;
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Expects the clicked Button's DataContext to be a WebLink; any other sender throws here.
+        /// </summary>
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+            var link = (sender as Button).DataContext as WebLink;
+            link.OpenLink();
+        }
+    }
+}
