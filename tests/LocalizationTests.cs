@@ -1,4 +1,3 @@
-using System;
 using System.Reflection;
 
 using ScriptPortal.Vegas.WelcomeDialog.Localization;
