@@ -1,7 +1,3 @@
-using System.Runtime.CompilerServices;
-
-using System.Windows;
-
 namespace ScriptPortal.Vegas.WelcomeDialog
 {
     /// <summary>

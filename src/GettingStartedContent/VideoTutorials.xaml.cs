@@ -8,7 +8,7 @@ namespace ScriptPortal.Vegas.WelcomeDialog.GettingStartedContent
     /// <summary>
     /// Interaction logic for VideoTutorials.xaml
     /// </summary>
-    public partial class VideoTutorials : System.Windows.Controls.UserControl
+    public partial class VideoTutorials : UserControl
     {
         public WebLinks Links { get; } = new WebLinks();
 
